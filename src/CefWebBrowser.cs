@@ -1,0 +1,56 @@
+using System;
+using System.Windows.Forms;
+
+namespace CefWebBrowserControl
+{
+    public partial class CefWebBrowser : UserControl
+    {
+        public static bool hasInit = false;
+        private int loadTime;
+
+        public static bool loadFinish = false;
+        public static string Url = string.Empty;
+
+        public CefWebBrowser()
+        {
+            InitializeComponent();
+
+            loadFinish = false;
+        }
+
+        public void OpenUrl(string url)
+        {
+            loadTime = 0;
+            loadFinish = false;
+            // Static flag: the engine is initialized once for all instances.
+            if (!hasInit)
+            {
+                CefSharp.WinForms.CefSettings settings = new CefSharp.WinForms.CefSettings();
+                settings.LogSeverity = CefSharp.LogSeverity.Disable;
+                CefSharp.Cef.Initialize(settings);
+                hasInit = true;
+            }
+            // Remove before adding so repeated calls keep one handler; two handlers would
+            // double-count loadTime.
+            this.cefWebBrowser1.LoadingStateChanged -= CefWebBrowser1_LoadingStateChanged;
+            this.cefWebBrowser1.LoadingStateChanged += CefWebBrowser1_LoadingStateChanged;
+            this.cefWebBrowser1.Load(url);
+            this.CurrWebBrowser = cefWebBrowser1;
+        }
+
+        public void CefWebBrowser1_LoadingStateChanged (Object sender, CefSharp.LoadingStateChangedEventArgs e)
+        {
+            loadTime += 1;
+            // The first event after OpenUrl counts as the load starting; from the second on, the
+            // page counts as finished.
+            if (loadTime > 1)
+            {
+                loadFinish = true;
+   
+                Url = cefWebBrowser1.Address;
+            }
+        }
+
+        public CefSharp.WinForms.ChromiumWebBrowser CurrWebBrowser { get; set; }
+    }
+}
