@@ -13,6 +13,15 @@ namespace CefWebBrowserControl
 
         public CefWebBrowser()
         {
+            // Static flag: the engine is initialized once for all instances, before
+            // InitializeComponent makes a browser, which would initialize it with defaults.
+            if (!hasInit)
+            {
+                CefSharp.WinForms.CefSettings settings = new CefSharp.WinForms.CefSettings();
+                settings.LogSeverity = CefSharp.LogSeverity.Disable;
+                CefSharp.Cef.Initialize(settings);
+                hasInit = true;
+            }
             InitializeComponent();
 
             loadFinish = false;
@@ -22,16 +31,7 @@ namespace CefWebBrowserControl
         {
             loadTime = 0;
             loadFinish = false;
-            // Static flag: the engine is initialized once for all instances.
-            if (!hasInit)
-            {
-                CefSharp.WinForms.CefSettings settings = new CefSharp.WinForms.CefSettings();
-                settings.LogSeverity = CefSharp.LogSeverity.Disable;
-                CefSharp.Cef.Initialize(settings);
-                hasInit = true;
-            }
-            // Remove before adding so repeated calls keep one handler; two handlers would
-            // double-count loadTime.
+            // Remove before adding so repeated calls keep one handler.
             this.cefWebBrowser1.LoadingStateChanged -= CefWebBrowser1_LoadingStateChanged;
             this.cefWebBrowser1.LoadingStateChanged += CefWebBrowser1_LoadingStateChanged;
             this.cefWebBrowser1.Load(url);
@@ -41,9 +41,8 @@ namespace CefWebBrowserControl
         public void CefWebBrowser1_LoadingStateChanged (Object sender, CefSharp.LoadingStateChangedEventArgs e)
         {
             loadTime += 1;
-            // The first event after OpenUrl counts as the load starting; from the second on, the
-            // page counts as finished.
-            if (loadTime > 1)
+            // The page has finished once the engine reports it is no longer loading.
+            if (!e.IsLoading)
             {
                 loadFinish = true;
    

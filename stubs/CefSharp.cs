@@ -1,4 +1,4 @@
-// Stand-in for the CefSharp browser engine: it fetches and draws nothing, and only raises a load's events.
+// Stand-in for the CefSharp browser engine: it fetches and draws nothing; its first browser initializes it and a load raises its loading events.
 using System;
 using System.Windows.Forms;
 
@@ -6,7 +6,11 @@ namespace CefSharp
 {
     public enum LogSeverity { Disable }
 
-    public class LoadingStateChangedEventArgs : EventArgs { }
+    public class LoadingStateChangedEventArgs : EventArgs
+    {
+        public LoadingStateChangedEventArgs(bool isLoading) { IsLoading = isLoading; }
+        public bool IsLoading { get; }
+    }
 
     public static class Cef
     {
@@ -34,13 +38,18 @@ namespace CefSharp.WinForms
         public string Address { get; private set; }
         public event EventHandler<LoadingStateChangedEventArgs> LoadingStateChanged;
 
-        public void Load(string url)
+        // As in the engine, the first browser made initializes it with default settings.
+        public ChromiumWebBrowser()
         {
             if (!Cef.initialized)
-                throw new InvalidOperationException("Cef.Initialize must be called before loading.");
-            LoadingStateChanged?.Invoke(this, new LoadingStateChangedEventArgs());
+                Cef.Initialize(new CefSettings());
+        }
+
+        public void Load(string url)
+        {
+            LoadingStateChanged?.Invoke(this, new LoadingStateChangedEventArgs(true));
             Address = url;
-            LoadingStateChanged?.Invoke(this, new LoadingStateChangedEventArgs());
+            LoadingStateChanged?.Invoke(this, new LoadingStateChangedEventArgs(false));
         }
     }
 }

@@ -28,7 +28,7 @@ namespace Tests
         }
 
         [Fact]
-        public void LoadFinishesOnTheSecondLoadingEvent()
+        public void LoadFinishesWhenLoadingStops()
         {
             CefWebBrowser browser = new CefWebBrowser();
             browser.OpenUrl("http://localhost/a");
@@ -38,6 +38,11 @@ namespace Tests
             browser.OpenUrl("http://localhost/b");
             Assert.Equal(new[] { false, false }, seen);
             Assert.True(CefWebBrowser.loadFinish);
+            // A redirect: the engine reports loading more than once before it stops.
+            browser = new CefWebBrowser();
+            browser.CefWebBrowser1_LoadingStateChanged(null, new CefSharp.LoadingStateChangedEventArgs(true));
+            browser.CefWebBrowser1_LoadingStateChanged(null, new CefSharp.LoadingStateChangedEventArgs(true));
+            Assert.False(CefWebBrowser.loadFinish);
         }
     }
 }
