@@ -6,7 +6,7 @@ namespace CefWebBrowserControl
     public partial class CefWebBrowser : UserControl
     {
         public static bool hasInit = false;
-        private int loadTime;
+        private int loadEventCount;
 
         public static bool loadFinish = false;
         public static string Url = string.Empty;
@@ -29,7 +29,7 @@ namespace CefWebBrowserControl
 
         public void OpenUrl(string url)
         {
-            loadTime = 0;
+            loadEventCount = 0;
             loadFinish = false;
             // Remove before adding so repeated calls keep one handler.
             this.cefWebBrowser1.LoadingStateChanged -= CefWebBrowser1_LoadingStateChanged;
@@ -40,7 +40,7 @@ namespace CefWebBrowserControl
 
         public void CefWebBrowser1_LoadingStateChanged (Object sender, CefSharp.LoadingStateChangedEventArgs e)
         {
-            loadTime += 1;
+            loadEventCount += 1;
             // The page has finished once the engine reports it is no longer loading.
             if (!e.IsLoading)
             {
